@@ -2,7 +2,6 @@
 // the list control, a Windows-only ActiveX binary that can't be had here. It holds only the
 // control's event interface, with the members that AxctListEventMulticaster implements.
 namespace CTLISTLib {
-
 	public interface _DctListEvents {
 		void CellOver(int nIndex,System.Int16 nColumn);
 		void ColumnSorted(System.Int16 nColumn,bool bSorted);
