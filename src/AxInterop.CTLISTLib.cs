@@ -55,169 +55,169 @@ namespace AxCTLISTLib {
 		}
 
 		internal void RaiseOnCellOver(object sender, _DctListEvents_CellOverEvent e) {
-			if ((this.CellOver != null)) {
+			if (this.CellOver != null) {
 				this.CellOver(sender, e);
 			}
 		}
 
 		internal void RaiseOnColumnSorted(object sender, _DctListEvents_ColumnSortedEvent e) {
-			if ((this.ColumnSorted != null)) {
+			if (this.ColumnSorted != null) {
 				this.ColumnSorted(sender, e);
 			}
 		}
 
 		internal void RaiseOnPrePrint(object sender, _DctListEvents_PrePrintEvent e) {
-			if ((this.PrePrint != null)) {
+			if (this.PrePrint != null) {
 				this.PrePrint(sender, e);
 			}
 		}
 
 		internal void RaiseOnFirstDraw(object sender, System.EventArgs e) {
-			if ((this.FirstDraw != null)) {
+			if (this.FirstDraw != null) {
 				this.FirstDraw(sender, e);
 			}
 		}
 
 		internal void RaiseOnAfterLabelEdit(object sender, _DctListEvents_AfterLabelEditEvent e) {
-			if ((this.AfterLabelEdit != null)) {
+			if (this.AfterLabelEdit != null) {
 				this.AfterLabelEdit(sender, e);
 			}
 		}
 
 		internal void RaiseOnBeforeLabelEdit(object sender, _DctListEvents_BeforeLabelEditEvent e) {
-			if ((this.BeforeLabelEdit != null)) {
+			if (this.BeforeLabelEdit != null) {
 				this.BeforeLabelEdit(sender, e);
 			}
 		}
 
 		internal void RaiseOnColumnResize(object sender, _DctListEvents_ColumnResizeEvent e) {
-			if ((this.ColumnResize != null)) {
+			if (this.ColumnResize != null) {
 				this.ColumnResize(sender, e);
 			}
 		}
 
 		internal void RaiseOnPreSort(object sender, _DctListEvents_PreSortEvent e) {
-			if ((this.PreSort != null)) {
+			if (this.PreSort != null) {
 				this.PreSort(sender, e);
 			}
 		}
 
 		internal void RaiseOnDropList(object sender, _DctListEvents_DropListEvent e) {
-			if ((this.DropList != null)) {
+			if (this.DropList != null) {
 				this.DropList(sender, e);
 			}
 		}
 
 		internal void RaiseOnDragList(object sender, _DctListEvents_DragListEvent e) {
-			if ((this.DragList != null)) {
+			if (this.DragList != null) {
 				this.DragList(sender, e);
 			}
 		}
 
 		internal void RaiseOnChange(object sender, _DctListEvents_ChangeEvent e) {
-			if ((this.Change != null)) {
+			if (this.Change != null) {
 				this.Change(sender, e);
 			}
 		}
 
 		internal void RaiseOnStartDragOut(object sender, System.EventArgs e) {
-			if ((this.StartDragOut != null)) {
+			if (this.StartDragOut != null) {
 				this.StartDragOut(sender, e);
 			}
 		}
 
 		internal void RaiseOnRightClick(object sender, _DctListEvents_RightClickEvent e) {
-			if ((this.RightClick != null)) {
+			if (this.RightClick != null) {
 				this.RightClick(sender, e);
 			}
 		}
 
 		internal void RaiseOnHeaderDblClick(object sender, _DctListEvents_HeaderDblClickEvent e) {
-			if ((this.HeaderDblClick != null)) {
+			if (this.HeaderDblClick != null) {
 				this.HeaderDblClick(sender, e);
 			}
 		}
 
 		internal void RaiseOnItemDblClick(object sender, _DctListEvents_ItemDblClickEvent e) {
-			if ((this.ItemDblClick != null)) {
+			if (this.ItemDblClick != null) {
 				this.ItemDblClick(sender, e);
 			}
 		}
 
 		internal void RaiseOnHeaderClick(object sender, _DctListEvents_HeaderClickEvent e) {
-			if ((this.HeaderClick != null)) {
+			if (this.HeaderClick != null) {
 				this.HeaderClick(sender, e);
 			}
 		}
 
 		internal void RaiseOnCheckClick(object sender, _DctListEvents_CheckClickEvent e) {
-			if ((this.CheckClick != null)) {
+			if (this.CheckClick != null) {
 				this.CheckClick(sender, e);
 			}
 		}
 
 		internal void RaiseOnSetTips(object sender, _DctListEvents_SetTipsEvent e) {
-			if ((this.SetTips != null)) {
+			if (this.SetTips != null) {
 				this.SetTips(sender, e);
 			}
 		}
 
 		internal void RaiseOnItemClick(object sender, _DctListEvents_ItemClickEvent e) {
-			if ((this.ItemClick != null)) {
+			if (this.ItemClick != null) {
 				this.ItemClick(sender, e);
 			}
 		}
 
 		internal void RaiseOnCtrlError(object sender, _DctListEvents_CtrlErrorEvent e) {
-			if ((this.CtrlError != null)) {
+			if (this.CtrlError != null) {
 				this.CtrlError(sender, e);
 			}
 		}
 
 		internal void RaiseOnMouseUpEvent(object sender, _DctListEvents_MouseUpEvent e) {
-			if ((this.MouseUpEvent != null)) {
+			if (this.MouseUpEvent != null) {
 				this.MouseUpEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnMouseMoveEvent(object sender, _DctListEvents_MouseMoveEvent e) {
-			if ((this.MouseMoveEvent != null)) {
+			if (this.MouseMoveEvent != null) {
 				this.MouseMoveEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnMouseDownEvent(object sender, _DctListEvents_MouseDownEvent e) {
-			if ((this.MouseDownEvent != null)) {
+			if (this.MouseDownEvent != null) {
 				this.MouseDownEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnKeyUpEvent(object sender, _DctListEvents_KeyUpEvent e) {
-			if ((this.KeyUpEvent != null)) {
+			if (this.KeyUpEvent != null) {
 				this.KeyUpEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnKeyPressEvent(object sender, _DctListEvents_KeyPressEvent e) {
-			if ((this.KeyPressEvent != null)) {
+			if (this.KeyPressEvent != null) {
 				this.KeyPressEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnKeyDownEvent(object sender, _DctListEvents_KeyDownEvent e) {
-			if ((this.KeyDownEvent != null)) {
+			if (this.KeyDownEvent != null) {
 				this.KeyDownEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnDblClick(object sender, System.EventArgs e) {
-			if ((this.DblClick != null)) {
+			if (this.DblClick != null) {
 				this.DblClick(sender, e);
 			}
 		}
 
 		internal void RaiseOnClickEvent(object sender, System.EventArgs e) {
-			if ((this.ClickEvent != null)) {
+			if (this.ClickEvent != null) {
 				this.ClickEvent(sender, e);
 			}
 		}
